@@ -1,0 +1,17 @@
+namespace Talvadex.Framework.ZALNOLIA.Contracts
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Resolution501Enum", Namespace="http://schemas.datacontract.org/2004/07/ZALNOLIA.B2B.WCF.BTLWCFB2BServices")]
+    public enum Resolution501Enum : int
+    {
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        zEmpty = 0,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RequestForApproval = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RequestForCancellation = 2,
+    }
+}
