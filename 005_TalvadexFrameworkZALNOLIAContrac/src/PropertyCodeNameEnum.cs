@@ -112,5 +112,83 @@ namespace Talvadex.Framework.ZALNOLIA.Contracts
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         DemeyPegiaa = 35,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Avoda_Boker = 36,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Avoda_Erev = 37,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Exrat_Hitrot_Iskoret_NV_TM = 38,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Gimel_Boker = 39,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Gimel_Erev = 40,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Hachnasata_Duchrenit = 41,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Hitrot_Workers = 42,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Hofshi_Mahoz = 43,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Kalkalit_1 = 44,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Karanot_Hishtalmut_Workers = 45,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Kitzuv_1 = 46,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Maagal_Ensuriot = 47,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Miziut_Ish = 48,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Nochehut_Nosefet = 49,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sachar_Yesod = 50,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sachat_Workers = 51,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Schumportim = 52,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Shaot_100 = 53,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Shaot_Aher_1 = 54,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Shaot_Davach = 55,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Shaot_Normaliot = 56,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sug_Mish_Val = 57,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Tarpit = 58,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Tashlum_Davach = 59,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Taslum_Sikun_Kalkali = 60,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Zinuk_Reali = 61,
     }
 }

@@ -34,5 +34,14 @@ namespace Talvadex.Framework.ZALNOLIA.Contracts
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Minits = 9,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotRelevant = 10,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CoinILS = 11,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CoinAgorot = 12,
     }
 }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Diagnostics;
-using CurrencyControl;
 using Arcadia.PowerTouch;
 using System.IO;
 using System.Xml.Serialization;
@@ -13,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.ComponentModel;
 using System.Drawing;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Talvadex.ZALNOLIA.Report102
 {
