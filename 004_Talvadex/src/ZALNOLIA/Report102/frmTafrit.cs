@@ -316,7 +316,7 @@ namespace Talvadex.ZALNOLIA.Report102
             //Close a 100 error form after some time
             lblLoMesuman.Text = "";
             FormCollection fc = Application.OpenForms;
-            foreach (Form frm in fc)
+            foreach (Form frm in fc.Cast<Form>().ToArray())
             {
                 if (frm.Text == "שגיאה")
                 {
