@@ -14,6 +14,10 @@ namespace Talvadex
         [STAThread]
         static void Main(string[] args)
         {
+            // Mono's HTTP client continues its requests on the caller's synchronization context;
+            // the screens call the service synchronously from the UI thread, so with WinForms'
+            // context installed there a request could wait for the thread it blocks.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             if (args.Length == 2 && args[0] == "PaymentRequestFrom")

@@ -9,7 +9,7 @@ using Talvadex.Framework.ZALNOLIA.Contracts;
 
 namespace ZalnoliaService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
     public class Service : IService
     {
         private const string HebrewLetters = "אבגדהוזחטיכךלמםנןסעפףצץקרשת";

@@ -1,0 +1,103 @@
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using Talvadex.ZALNOLIA.Report102;
+using Xunit;
+
+namespace Talvadex.Tests
+{
+    /// <summary>
+    /// The Form 100 screen as the program opens it, against the service stand-in, with the sample
+    /// file: its first employee passes, the second has a wrong ID, an unknown salary code and a
+    /// salary month after the report month.
+    /// </summary>
+    public class FrmTafritTests
+    {
+        private static readonly string Folder = Path.Combine(Path.GetTempPath(), "talvadex-tests");
+
+        private static frmTafrit Open(string file)
+        {
+            Directory.CreateDirectory(Folder);
+            frmTafrit screen = Screens.Tafrit(Folder);
+            Screens.Find(screen, "textSerializeFileName").Text = file;
+            return screen;
+        }
+
+        private static string Summary(string name)
+        {
+            return File.ReadAllText(Path.Combine(Folder, name + ".txt"), Encoding.GetEncoding("Windows-1255"));
+        }
+
+        private static void Click(Form screen, string button)
+        {
+            ((Button)Screens.Find(screen, button)).PerformClick();
+        }
+
+        [Fact]
+        public void CheckShowsTheRejectedFormAndWritesTheSummary()
+        {
+            StandIn.Start();
+            using (Dialogs dialogs = new Dialogs())
+            using (frmTafrit screen = Open("form100.xml"))
+            {
+                Click(screen, "btnCheckForm100");
+
+                string error = Assert.Single(dialogs.Seen);
+                Assert.StartsWith("Error 1002 ", error);
+                Assert.Contains("מספר זהות 123456789 שגוי", error);
+                Assert.Contains("רכיב שכר 'aaa' אינו מוכר", error);
+                Assert.Contains("חודש שכר 10/2014 מאוחר מחודש הדיווח", error);
+                string summary = Summary("form100");
+                Assert.StartsWith("\n\r\n\r\n\rיש בקובץ שגויים\n\r\n\r\n\rקוד שגיאה: 1002 - מספר זהות 123456789 שגוי", summary);
+            }
+        }
+
+        [Fact]
+        public void ReportGivesAReceiptAndStopsAtTheRejectedForm()
+        {
+            StandIn.Start();
+            using (Dialogs dialogs = new Dialogs())
+            using (frmTafrit screen = Open("form100.xml"))
+            {
+                Click(screen, "btnReportForm100");
+
+                Assert.Equal(3, dialogs.Seen.Count);
+                Assert.StartsWith("Error 1002 ", dialogs.Seen[0]);
+                Assert.StartsWith("Receipt 92662679700032113813201409", dialogs.Seen[1]);
+                Assert.StartsWith("Error 1002 ", dialogs.Seen[2]);
+            }
+        }
+
+        [Fact]
+        public void ConnectionCheckShowsTheEnvironmentCode()
+        {
+            StandIn.Start();
+            using (frmTafrit screen = Open(""))
+            {
+                Click(screen, "button2");
+
+                Assert.StartsWith("(TESTENV) ", Screens.Find(screen, "lblLoMesuman").Text);
+            }
+        }
+
+        [Fact, Trait("Service", "absent")]
+        public void MalformedFileShows8888AndNoServiceShows6666()
+        {
+            string bad = Path.Combine(Folder, "bad.xml");
+            Directory.CreateDirectory(Folder);
+            File.WriteAllText(bad, "<MyForms100File><forms100>");
+            using (Dialogs dialogs = new Dialogs())
+            using (frmTafrit screen = Open(bad))
+            {
+                Click(screen, "btnCheckForm100");
+                Screens.Find(screen, "textSerializeFileName").Text = "form100.xml";
+                Click(screen, "btnCheckForm100");
+
+                Assert.Equal(2, dialogs.Seen.Count);
+                Assert.StartsWith("Error 8888 ", dialogs.Seen[0]);
+                Assert.StartsWith("Error 6666 ", dialogs.Seen[1]);
+                Assert.Contains("קוד שגיאה: 6666", Summary("form100"));
+            }
+        }
+    }
+}
