@@ -4,6 +4,7 @@ using System;
 using System.Configuration;
 using System.Reflection;
 using System.ServiceModel;
+using System.Text;
 using System.Threading;
 
 [assembly: AssemblyVersion("1.0.0.0")]
@@ -14,6 +15,7 @@ namespace ZalnoliaService
     {
         static void Main()
         {
+            Console.OutputEncoding = new UTF8Encoding(false);
             string address = ConfigurationManager.AppSettings["Address"];
             using (ServiceHost host = Service.Host(address, ConfigurationManager.AppSettings["EnvironmentNameCode"]))
             {

@@ -100,7 +100,6 @@ namespace Talvadex.ZALNOLIA.Report102
             ServiceClient proxy = new ServiceClient();
 
             zalnoliaUser = proxy.CheckZALNOLIAUser(zalnoliaUser);
-            CloseServiceClient(proxy);
 
             // CheckZALNOLIAUser returns the user object with ErrorInfo filled in. Exists signals a
             // rejected login.
