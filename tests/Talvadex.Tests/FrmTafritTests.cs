@@ -1,4 +1,7 @@
+using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Text;
 using System.Windows.Forms;
 using Talvadex.ZALNOLIA.Report102;
@@ -77,6 +80,47 @@ namespace Talvadex.Tests
                 Click(screen, "button2");
 
                 Assert.StartsWith("(TESTENV) ", Screens.Find(screen, "lblLoMesuman").Text);
+            }
+        }
+
+        [Fact]
+        public void StatusLineClearsAfterFiveSecondsAndClosesErrorWindows()
+        {
+            StandIn.Start();
+            using (frmTafrit screen = Open(""))
+            using (Form error = new Form { Text = "שגיאה" })
+            {
+                Click(screen, "button2");
+                error.Show();
+                Stopwatch waited = Stopwatch.StartNew();
+                while (Screens.Find(screen, "lblLoMesuman").Text != "" && waited.Elapsed.TotalSeconds < 8)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+
+                Assert.InRange(waited.Elapsed.TotalSeconds, 4.5, 8);
+                Assert.False(error.Visible);
+            }
+        }
+
+        [Fact]
+        public void ViewInNotepadHandsTheFileToNotepad()
+        {
+            string bin = Path.Combine(Folder, "bin");
+            Directory.CreateDirectory(bin);
+            string notepad = Path.Combine(bin, "NOTEPAD.EXE");
+            File.WriteAllText(notepad, "#!/bin/sh\necho \"$1\" > \"$0.arg\"\n");
+            Process.Start("chmod", "+x " + notepad).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+            using (frmTafrit screen = Open(Path.GetFullPath("form100.xml")))
+            {
+                Click(screen, "btnViewXmlFileWithNotepad_Click");
+                Stopwatch waited = Stopwatch.StartNew();
+                while (!File.Exists(notepad + ".arg") && waited.Elapsed.TotalSeconds < 5)
+                    Thread.Sleep(50);
+
+                Assert.Equal(Path.GetFullPath("form100.xml"), File.ReadAllText(notepad + ".arg").Trim());
             }
         }
 
