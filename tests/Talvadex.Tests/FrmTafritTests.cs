@@ -112,6 +112,7 @@ namespace Talvadex.Tests
             string notepad = Path.Combine(bin, "NOTEPAD.EXE");
             File.WriteAllText(notepad, "#!/bin/sh\necho \"$1\" > \"$0.arg\"\n");
             Process.Start("chmod", "+x " + notepad).WaitForExit();
+            File.Delete(notepad + ".arg");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
             using (frmTafrit screen = Open(Path.GetFullPath("form100.xml")))
             {
