@@ -5,7 +5,7 @@ namespace Talvadex.Tests
     /// <summary>Sends from the SMS payment request screen to the hosted service stand-in.</summary>
     public class PaymentRequestSendTests
     {
-        private static void Send(PaymentRequestFrom screen, Dialogs dialogs)
+        private static void Send(PaymentRequestFrom screen)
         {
             Screens.Find(screen, "textConfirmationSMSPhonePrefix").Text = "052";
             Screens.Find(screen, "textConfirmationSMSPhoneNumber").Text = "6039468";
@@ -20,7 +20,7 @@ namespace Talvadex.Tests
             using (PaymentRequestFrom screen = Screens.PaymentRequest())
             {
                 screen.Show();
-                Send(screen, dialogs);
+                Send(screen);
 
                 string message = Assert.Single(dialogs.Seen);
                 Assert.Contains("SMS - טופס 102", message);
@@ -37,9 +37,9 @@ namespace Talvadex.Tests
             using (PaymentRequestFrom noAmount = Screens.PaymentRequest(amount: ""))
             {
                 wrongId.Show();
-                Send(wrongId, dialogs);
+                Send(wrongId);
                 noAmount.Show();
-                Send(noAmount, dialogs);
+                Send(noAmount);
 
                 Assert.Equal(2, dialogs.Seen.Count);
                 Assert.Equal("Error 1004 מספר זהות 123456789 שגוי", dialogs.Seen[0]);
