@@ -97,8 +97,8 @@ namespace RenraVan
             }
 
             String returnText = (_preFix != "" && formatedText.ToString() != "") ? _preFix + " " + formatedText.ToString() : formatedText.ToString() != "" ? formatedText.ToString() : "";                
-            // A result equal to this exact literal is shown as empty.
-            return returnText == "₪ 0" ? "" : returnText;
+            // A zero after the prefix is shown as empty.
+            return returnText == _preFix + " 0" ? "" : returnText;
         }
 
         protected override void OnLostFocus(EventArgs e)
@@ -112,7 +112,8 @@ namespace RenraVan
             // A non-null Tag keeps the formatted text and skips base.OnGotFocus.
             if (this.Tag == null)
             {
-                // Shows the digits kept by the last formatText call, so they can be edited.
+                // Shows the digits of the current text, however it was set, so they can be edited.
+                formatText();
                 this.Text = WorkingText;
 
                 if (this.Text.Trim() == "0")

@@ -34,7 +34,7 @@ namespace Talvadex.Tests
         [InlineData("5", "", 2, "5")]
         [InlineData("", "$", 2, "")]
         [InlineData("0", "₪", 0, "")]
-        [InlineData("0", "$", 0, "$ 0")]
+        [InlineData("0", "$", 0, "")]
         public void FormatsDigitsWithPrefixAndSeparators(string text, string preFix, int decimalPlaces, string expected)
         {
             Assert.Equal(expected, Format(text, preFix, decimalPlaces));
@@ -54,6 +54,16 @@ namespace Talvadex.Tests
                 box.Leave();
                 box.Enter();
                 Assert.Equal("$ 9,876.54", box.Text);
+            }
+
+            using (FocusedBox loaded = new FocusedBox { Text = "4321" })
+            {
+                loaded.Enter();
+                Assert.Equal("4321", loaded.Text);
+                loaded.Leave();
+                loaded.Text = "1,234.56";
+                loaded.Enter();
+                Assert.Equal("123456", loaded.Text);
             }
         }
 
