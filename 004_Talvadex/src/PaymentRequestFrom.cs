@@ -396,7 +396,7 @@ namespace Talvadex
             // shown, the gap is the height of printButton instead.
             if (errorInfo.Number != 0 || !string.IsNullOrEmpty(errorInfo.Id))
             {
-                nTop += errorForm.Controls["textBoxId"].Height + nDistance;
+                nTop += errorForm.Controls[string.IsNullOrEmpty(errorInfo.Id) ? "textBoxNumber" : "textBoxId"].Height + nDistance;
             }
             else
             {
@@ -523,6 +523,7 @@ namespace Talvadex
                 System.Media.SystemSounds.Beep.Play();
                 errorForm.ShowDialog();
             }
+            errorForm.Dispose();
             return errorInfo;
         }
 

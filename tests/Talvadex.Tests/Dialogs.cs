@@ -13,8 +13,9 @@ namespace Talvadex.Tests
 {
     /// <summary>
     /// Closes each modal dialog the screens open, from a timer on the test's own thread, and keeps
-    /// what it showed: "Error 1002 ..." for an error form, "Receipt ..." for a receipt, and the
-    /// caption and text of a message box.
+    /// what it showed: "Error 1002 ..." for an error form ("OK ..." when it is the plain OK window),
+    /// "Receipt ..." for a receipt, the caption and text of a message box, and "File ..." for a
+    /// file dialog.
     /// </summary>
     sealed class Dialogs : IDisposable
     {
@@ -39,9 +40,11 @@ namespace Talvadex.Tests
         private static string Describe(Form form)
         {
             if (form is ErrorForm)
-                return "Error " + Text(form, "textBoxNumber") + " " + Text(form, "textBoxDescription");
+                return (form.Text == "OK" ? "OK " : "Error ") + Text(form, "textBoxNumber") + " " + Text(form, "textBoxDescription");
             if (form is Talvadex.ZALNOLIA.Report102.Test.Receipt100Form)
                 return "Receipt " + Text(form, "textBoxFormReference");
+            if (form.GetType().Name == "DialogForm")
+                return "File " + form.Text;
             if (form.GetType().Name == "MessageBoxForm")
                 return "Message " + form.Text + " " + string.Join(" ", form.GetType()
                     .GetFields(BindingFlags.NonPublic | BindingFlags.Instance)

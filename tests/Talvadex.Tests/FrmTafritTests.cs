@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using System.Text;
 using System.Windows.Forms;
+using Talvadex.Framework.ZALNOLIA.Contracts;
 using Talvadex.ZALNOLIA.Report102;
 using Xunit;
 
@@ -68,6 +69,31 @@ namespace Talvadex.Tests
                 Assert.StartsWith("Error 1002 ", dialogs.Seen[0]);
                 Assert.StartsWith("Receipt 92662679700032113813201409", dialogs.Seen[1]);
                 Assert.StartsWith("Error 1002 ", dialogs.Seen[2]);
+            }
+        }
+
+        [Fact]
+        public void ReplyWithoutReferenceShowsAnErrorEvenWhenNoneIsFlagged()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (frmTafrit screen = Open(""))
+            {
+                screen.DisplayReceipt100(new ReportReference { ErrorInfo = new ErrorInfo() }, new Form100());
+                screen.DisplayReceipt100(new ReportReference { ErrorInfo = new ErrorInfo { Number = 1002, Description = "no id" } }, new Form100());
+
+                Assert.Equal(new[] { "Error  ", "Error 1002 no id" }, dialogs.Seen);
+            }
+        }
+
+        [Fact]
+        public void BrowseOpensTheFileDialogWithAnEmptyFileBox()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (frmTafrit screen = Open(""))
+            {
+                Click(screen, "button3");
+
+                Assert.StartsWith("File ", Assert.Single(dialogs.Seen));
             }
         }
 

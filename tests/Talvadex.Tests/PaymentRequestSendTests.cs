@@ -1,3 +1,5 @@
+using System.Reflection;
+using Talvadex.Framework.ZALNOLIA.Contracts;
 using Xunit;
 
 namespace Talvadex.Tests
@@ -40,10 +42,13 @@ namespace Talvadex.Tests
                 Send(wrongId);
                 noAmount.Show();
                 Send(noAmount);
+                typeof(PaymentRequestFrom).GetMethod("DisplayError", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(wrongId, new object[] { new ErrorInfo { Exists = true, Number = 1004, Description = "no id" } });
 
-                Assert.Equal(2, dialogs.Seen.Count);
+                Assert.Equal(3, dialogs.Seen.Count);
                 Assert.Equal("Error 1004 מספר זהות 123456789 שגוי", dialogs.Seen[0]);
                 Assert.Contains("Exception error in client.CheckCitizen: Input string was not in a correct format.", dialogs.Seen[1]);
+                Assert.Equal("Error 1004 no id", dialogs.Seen[2]);
             }
         }
     }

@@ -32,9 +32,11 @@ namespace Talvadex.ZALNOLIA.Report102
         {
             // The pen is centred on the outline, so only about half of its 10-pixel width falls
             // inside the form.
-            Pen p = new Pen(Color.FromArgb(192, 0, 0), 10);
-            Rectangle re = new Rectangle(0, 0, this.Width, this.Height);
-            e.Graphics.DrawRectangle(p, re);
+            using (Pen p = new Pen(Color.FromArgb(192, 0, 0), 10))
+            {
+                Rectangle re = new Rectangle(0, 0, this.Width, this.Height);
+                e.Graphics.DrawRectangle(p, re);
+            }
         }
 
         private void powerButton3_Click(object sender, EventArgs e)

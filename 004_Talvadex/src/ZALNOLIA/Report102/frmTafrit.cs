@@ -63,7 +63,7 @@ namespace Talvadex.ZALNOLIA.Report102
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "XML Files (*.xml)|*.xml";
             openFileDialog.FilterIndex = 0;
-            openFileDialog.InitialDirectory = Path.GetDirectoryName(textSerializeFileName.Text);
+            openFileDialog.InitialDirectory = string.IsNullOrWhiteSpace(textSerializeFileName.Text) ? "" : Path.GetDirectoryName(textSerializeFileName.Text);
             openFileDialog.DefaultExt = "xml";
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
@@ -79,8 +79,8 @@ namespace Talvadex.ZALNOLIA.Report102
         }
         #endregion
         /// <summary>
-        /// Logs in to the service. Returns null after showing the error when the returned user
-        /// reports ErrorInfo.Exists.
+        /// Logs in to the service. Returns null after showing the error, and recording it for the
+        /// summary file, when the returned user reports ErrorInfo.Exists.
         /// </summary>
         private ZALNOLIAUser myZalnoliaUser()
         {
@@ -100,12 +100,14 @@ namespace Talvadex.ZALNOLIA.Report102
             ServiceClient proxy = new ServiceClient();
 
             zalnoliaUser = proxy.CheckZALNOLIAUser(zalnoliaUser);
+            CloseServiceClient(proxy);
 
             // CheckZALNOLIAUser returns the user object with ErrorInfo filled in. Exists signals a
             // rejected login.
             if (zalnoliaUser.ErrorInfo.Exists)
             {
                 DisplayError(zalnoliaUser.ErrorInfo);
+                Utils.ErrDescription += "קוד שגיאה: " + zalnoliaUser.ErrorInfo.Number.ToString() + " - " + zalnoliaUser.ErrorInfo.Description + Environment.NewLine;
                 return null;
             }
 
@@ -170,7 +172,7 @@ namespace Talvadex.ZALNOLIA.Report102
 
             if (errorInfo.Number != 0 || !string.IsNullOrEmpty(errorInfo.Id))
             {
-                lineLocationY += frm.Controls["textBoxId"].Height + margine;
+                lineLocationY += frm.Controls[string.IsNullOrEmpty(errorInfo.Id) ? "textBoxNumber" : "textBoxId"].Height + margine;
             }
             else
             {
@@ -304,6 +306,7 @@ namespace Talvadex.ZALNOLIA.Report102
                 System.Media.SystemSounds.Beep.Play();
                 frm.ShowDialog();
             }
+            frm.Dispose();
             return errorInfo;
         }
 
@@ -399,6 +402,9 @@ namespace Talvadex.ZALNOLIA.Report102
                 Utils.ErrDescription = null;
 
                 ZALNOLIAUser zalnoliaUser = myZalnoliaUser();
+                // A rejected login stops the run: no form is checked or sent without a user.
+                if (zalnoliaUser == null)
+                    return;
 
                 // The check pass shows each failing form's details and carries on to the next
                 // form. It does not stop the batch.
@@ -565,10 +571,11 @@ namespace Talvadex.ZALNOLIA.Report102
 
         private void ButtonEnvironmentNameCodeAndVersionClick(object sender, EventArgs e)
         {
+            ServiceClient Service = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                ServiceClient Service = new ServiceClient(); //Create a communication checking object
+                Service = new ServiceClient(); //Create a communication checking object
 
                 decimal decVersion = Service.GetVersion();
                 string strEnvironmentNameCode = Service.GetEnvironmentNameCode();
@@ -579,6 +586,8 @@ namespace Talvadex.ZALNOLIA.Report102
             }
             catch (Exception ex)
             {
+                if (Service != null)
+                    Service.Abort();
                 if (_frmWait != null)
                     _frmWait.Dispose();
                 // The message box is shown right-to-left for the Hebrew text. The form is then
@@ -615,8 +624,8 @@ namespace Talvadex.ZALNOLIA.Report102
             }
         }
         /// <summary>
-        /// An empty CloseReference is treated as a failed submission. Its ErrorInfo is shown and
-        /// recorded, and no receipt is displayed.
+        /// An empty CloseReference is treated as a failed submission. Its ErrorInfo is marked as an
+        /// error, shown and recorded, and no receipt is displayed.
         /// </summary>
         public ReportReference DisplayReceipt100(ReportReference reportReference, Form100 form100)
         {
@@ -624,6 +633,7 @@ namespace Talvadex.ZALNOLIA.Report102
 
             if (string.IsNullOrEmpty(reportReference.CloseReference))
             {
+                reportReference.ErrorInfo.Exists = true;
                 reportReference.ErrorInfo = DisplayErrorInfo(reportReference.ErrorInfo);
                 return reportReference;
             }
@@ -740,7 +750,7 @@ namespace Talvadex.ZALNOLIA.Report102
         /// </summary>
         private static string _BuildSystemErrorsMessage(Exception ex)
         {
-            string systemErrorsMessage = DateTime.Now.ToString("Error Date: dd/MM/yyy HH:mm:ss");
+            string systemErrorsMessage = "Error Date: " + DateTime.Now.ToString("dd/MM/yyy HH:mm:ss");
             systemErrorsMessage += string.Format("\r\nError Message: {0} \r\nTargetSite: {1} \r\nStackTrace: {2}",
                                                 ex.Message, ex.TargetSite, ex.StackTrace);
             if (ex.InnerException != null)
@@ -853,12 +863,12 @@ namespace Talvadex.ZALNOLIA.Report102
             }
             #endregion
 
-            // The first row's height comes from textBoxId whenever an Id or a Number is shown. The
-            // Id and Number boxes share one row, so only one advance is needed. With neither
-            // shown, printButton's height is used instead.
+            // The first row's height comes from textBoxId whenever an Id is shown, else from
+            // textBoxNumber when only a Number is. The Id and Number boxes share one row, so only
+            // one advance is needed. With neither shown, printButton's height is used instead.
             if (errorInfo.Number != 0 || !string.IsNullOrEmpty(errorInfo.Id))
             {
-                lineLocationY += frm.Controls["textBoxId"].Height + margine;
+                lineLocationY += frm.Controls[string.IsNullOrEmpty(errorInfo.Id) ? "textBoxNumber" : "textBoxId"].Height + margine;
             }
             else
             {
@@ -991,6 +1001,7 @@ namespace Talvadex.ZALNOLIA.Report102
 
             System.Media.SystemSounds.Beep.Play();
             frm.ShowDialog();
+            frm.Dispose();
 
             // The entry holds the number, description and suggested solution. A clean result also
             // adds an entry here, with whatever Number and Description it carries.
