@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.ServiceModel;
 using System.Threading;
 using System.Text;
 using System.Windows.Forms;
@@ -148,6 +149,42 @@ namespace Talvadex.Tests
                     Thread.Sleep(50);
 
                 Assert.Equal(Path.GetFullPath("form100.xml"), File.ReadAllText(notepad + ".arg").Trim());
+            }
+        }
+
+        /// <summary>The service stand-in, but refusing every sign-in.</summary>
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
+        public class RefusingSignIn : ZalnoliaService.Service, ZalnoliaService.IService
+        {
+            public RefusingSignIn() : base("TESTENV") { }
+
+            public new ZALNOLIAUser CheckZALNOLIAUser(ZALNOLIAUser zalnoliaUser)
+            {
+                zalnoliaUser.ErrorInfo = new ErrorInfo { Exists = true, Number = 1001, Description = "סיסמה שגויה" };
+                return zalnoliaUser;
+            }
+        }
+
+        [Fact, Trait("Service", "absent")]
+        public void RefusedSignInStopsTheRunAndIsInTheSummary()
+        {
+            ServiceHost host = new ServiceHost(new RefusingSignIn());
+            host.AddServiceEndpoint(typeof(ZalnoliaService.IService), new BasicHttpBinding(), "http://127.0.0.1:8741/ZALNOLIA/Service");
+            host.Open();
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                using (frmTafrit screen = Open("form100.xml"))
+                {
+                    Click(screen, "btnCheckForm100");
+
+                    Assert.Equal("Error 1001 סיסמה שגויה", Assert.Single(dialogs.Seen));
+                    Assert.Contains("יש בקובץ שגויים\n\r\n\r\n\rקוד שגיאה: 1001 - סיסמה שגויה", Summary("form100"));
+                }
+            }
+            finally
+            {
+                host.Close();
             }
         }
 
