@@ -19,7 +19,7 @@ namespace Talvadex.ZALNOLIA.Report102
             powerButton3.EnableMouseInProperties = false;
             powerButton3.TextWrap = false;
             powerButton3.BorderStyle = PowerButtonEnum.asdBorderStyle.asdNormal;
-            Paint += new PaintEventHandler(Exercise_Paint);
+            Paint += new PaintEventHandler(FrmWait_Paint);
             // Showing, repainting and pumping messages here lets the message appear at once,
             // before the caller's work keeps the UI thread busy.
             Show();
@@ -28,7 +28,7 @@ namespace Talvadex.ZALNOLIA.Report102
         }
 
         //Border Of Form
-        private void Exercise_Paint(Object sender, PaintEventArgs e)
+        private void FrmWait_Paint(Object sender, PaintEventArgs e)
         {
             // The pen is centred on the outline, so only about half of its 10-pixel width falls
             // inside the form.

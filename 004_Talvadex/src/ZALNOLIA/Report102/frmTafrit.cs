@@ -531,10 +531,10 @@ namespace Talvadex.ZALNOLIA.Report102
             }
             finally
             {
-                string cd = "";
+                string headline = "";
                 if (Utils.ErrDescription == null)
                 {
-                    cd = "אין הערות לקובץ - הכל תקין";
+                    headline = "אין הערות לקובץ - הכל תקין";
                 }
                 else
                 {
@@ -543,7 +543,7 @@ namespace Talvadex.ZALNOLIA.Report102
                     // headline. A non-null string without the marker leaves the headline empty.
                     if (Utils.ErrDescription.Contains("שגיאה:"))
                     {
-                        cd = "יש בקובץ שגויים";
+                        headline = "יש בקובץ שגויים";
                     }
                 }
 
@@ -556,7 +556,7 @@ namespace Talvadex.ZALNOLIA.Report102
                 // Written in Windows-1255 so the Hebrew text stays readable in that code page. The
                 // file starts with three "\n\r" pairs before the headline and three more before
                 // the details. An existing file with the same name is overwritten.
-                File.WriteAllText(summaryFilePath, "\n\r\n\r\n\r" + cd + "\n\r\n\r\n\r" + Utils.ErrDescription, Encoding.GetEncoding("Windows-1255"));
+                File.WriteAllText(summaryFilePath, "\n\r\n\r\n\r" + headline + "\n\r\n\r\n\r" + Utils.ErrDescription, Encoding.GetEncoding("Windows-1255"));
 
                 this.Cursor = Cursors.Default;
                 CloseServiceClient(Service);
@@ -639,9 +639,7 @@ namespace Talvadex.ZALNOLIA.Report102
             }
 
             Test.Receipt100Form frm = new Test.Receipt100Form();
-            GroupBox groupBox = new GroupBox();
-
-            groupBox = (GroupBox)frm.Controls["groupBoxReportReceipt"];
+            GroupBox groupBox = (GroupBox)frm.Controls["groupBoxReportReceipt"];
 
             groupBox.Controls["textBoxBusinessName"].Text = form100.ReportData.Business.Name;
             // The 11-digit business number is shown as nine digits, a space and two digits. For
